@@ -1,13 +1,27 @@
+using System;
 using System.Windows.Forms;
 using Program_3;
 using Xunit;
 
 namespace Tests
 {
-    public class RegFormTests
+    // xunit makes a new instance, and so a new shown form, for each test.
+    public class RegFormTests : IDisposable
     {
-        // Types the hours and the letter into a shown form and presses Done, as a user would.
-        private static string Register(regForm form, string hours, string name)
+        private readonly regForm form = new regForm();
+
+        public RegFormTests()
+        {
+            form.Show();
+        }
+
+        public void Dispose()
+        {
+            form.Dispose();
+        }
+
+        // Types the hours and the letter into the form and presses Done, as a user would.
+        private string Register(string hours, string name)
         {
             form.Controls["creditBox"].Text = hours;
             form.Controls["nameBox"].Text = name;
@@ -18,11 +32,7 @@ namespace Tests
         [Fact]
         public void DoneShowsRegistrationDateAndTime()
         {
-            using (var form = new regForm())
-            {
-                form.Show();
-                Assert.Equal("Friday, March 30 8:30 AM", Register(form, "45", "b"));
-            }
+            Assert.Equal("Friday, March 30 8:30 AM", Register("45", "b"));
         }
 
         [Theory]
@@ -36,11 +46,7 @@ namespace Tests
         [InlineData("0", "w", "Wednesday, April 4 4:00 PM")]
         public void CreditBandAndLetterPickDayAndTime(string hours, string name, string expected)
         {
-            using (var form = new regForm())
-            {
-                form.Show();
-                Assert.Equal(expected, Register(form, hours, name));
-            }
+            Assert.Equal(expected, Register(hours, name));
         }
 
         [Theory]
@@ -50,12 +56,8 @@ namespace Tests
         [InlineData("45", "5")]
         public void InvalidInputLeavesEarlierResult(string hours, string name)
         {
-            using (var form = new regForm())
-            {
-                form.Show();
-                Register(form, "95", "z");
-                Assert.Equal("Wednesday, March 28 4:00 PM", Register(form, hours, name));
-            }
+            Register("95", "z");
+            Assert.Equal("Wednesday, March 28 4:00 PM", Register(hours, name));
         }
     }
 }
