@@ -12,7 +12,7 @@ namespace Program_3
 
         private void doneButton_Click(object sender, EventArgs e)
         {
-            var ccode = nameBox.Text; //Get the entered last name text.
+            var lastName = nameBox.Text; //Get the entered last name text.
 
 			string regTime; //Will hold time of registration.
 			string regDay; //Will hold day of registration.
