@@ -18,7 +18,7 @@ namespace Program_3
 			string regDay; //Will hold day of registration.
 
 			char tc;
-			float chrs;
+			float creditHours;
 
 			//Check that a name was entered
 			if (nameBox.Text.Length > 0)
@@ -29,18 +29,18 @@ namespace Program_3
 				tc = Char.ToUpper(tc);
 				// Any failed check below leaves outputLbl unchanged, so an earlier result stays on
 				// screen.
-				if (float.TryParse(creditBox.Text, out chrs))
+				if (float.TryParse(creditBox.Text, out creditHours))
 				{
-					if (chrs >= 0)
+					if (creditHours >= 0)
 					{
 						// Non-ASCII letters pass this check, land in each switch's default time,
 						// and sort after 'L' for the day.
 						if (Char.IsLetter(tc))
 						{
 							// Hours may be fractional, so 59.5 still counts as under 60.
-							if (chrs >= 60)
+							if (creditHours >= 60)
 							{
-								if (chrs >= 90)
+								if (creditHours >= 90)
                                     regDay = "Wednesday, March 28";
 								else
                                     regDay = "Thursday, March 29";
@@ -66,7 +66,7 @@ namespace Program_3
 							}
 							else
 							{
-								if (chrs >= 30)
+								if (creditHours >= 30)
 								{
 									if (tc >= 'A' && tc <= 'L')
 										regDay = "Friday, March 30";
