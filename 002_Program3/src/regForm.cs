@@ -17,7 +17,7 @@ namespace Program_3
 			string regTime; //Will hold time of registration.
 			string regDay; //Will hold day of registration.
 
-			char tc;
+			char firstLetter;
 			float creditHours;
 
 			//Check that a name was entered
@@ -25,8 +25,8 @@ namespace Program_3
 			{
 				// Only the first character matters, and upper-casing it lets lowercase input hit
 				// the same cases.
-				tc = nameBox.Text[0];
-				tc = Char.ToUpper(tc);
+				firstLetter = nameBox.Text[0];
+				firstLetter = Char.ToUpper(firstLetter);
 				// Any failed check below leaves outputLbl unchanged, so an earlier result stays on
 				// screen.
 				if (float.TryParse(creditBox.Text, out creditHours))
@@ -35,7 +35,7 @@ namespace Program_3
 					{
 						// Non-ASCII letters pass this check, land in each switch's default time,
 						// and sort after 'L' for the day.
-						if (Char.IsLetter(tc))
+						if (Char.IsLetter(firstLetter))
 						{
 							// Hours may be fractional, so 59.5 still counts as under 60.
 							if (creditHours >= 60)
@@ -45,7 +45,7 @@ namespace Program_3
 								else
                                     regDay = "Thursday, March 29";
 
-								switch (tc)
+								switch (firstLetter)
 								{
 									case 'A': case 'B': case 'C': case 'D':
 										regTime = "8:30 AM";
@@ -68,14 +68,14 @@ namespace Program_3
 							{
 								if (creditHours >= 30)
 								{
-									if (tc >= 'A' && tc <= 'L')
+									if (firstLetter >= 'A' && firstLetter <= 'L')
 										regDay = "Friday, March 30";
 									else
 										regDay = "Monday, April 2";
 								}
 								else
 								{
-									if (tc >= 'A' && tc <= 'L')
+									if (firstLetter >= 'A' && firstLetter <= 'L')
 										regDay = "Tuesday, April 3";
 									else
 										regDay = "Wednesday, April 4";
@@ -83,7 +83,7 @@ namespace Program_3
 
 								// The times repeat for A–L and M–Z because those two halves
 								// already get different days.
-								switch (tc)
+								switch (firstLetter)
 								{
 									case 'A': case 'B':
 										regTime = "8:30 AM";
